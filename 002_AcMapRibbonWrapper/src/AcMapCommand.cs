@@ -19,6 +19,19 @@ namespace AcMapRibbonWrapper
         #region IExtensionApplication Members
 
         /// <summary>
+        /// Attaches the workspace listener, loads the main module if a map workspace is already
+        /// current, and starts the ribbon context manager.
+        /// </summary>
+        public void Initialize()
+        {
+            // register event handler
+            Application.SystemVariableChanged += new SystemVariableChangedEventHandler(SystemVariableChangedEventHandler);
+
+            LoadMap();
+            RibbonContextManager.Instance.Initialize();
+        }
+
+        /// <summary>
         /// Detaches the workspace listener, then unloads the main module only if this add-in loaded
         /// it.
         /// </summary>

@@ -15,5 +15,24 @@ namespace AcMapRibbonWrapper
         {
             Execute(sCmdID, null);
         }
+
+        /// <summary>
+        /// Runs the command through the display manager on the named layer; a null name means the
+        /// layer current there.
+        /// </summary>
+        public unsafe void Execute(String sCmdID, String sLayerName)
+        {
+            AcMapDMTask* dmTask = Module1.GetDMTask();
+            dmTask->ExecuteCommand(FindDMCmdId(sCmdID), sLayerName);
+        }
+
+        /// <summary>
+        /// The command's id in the display manager's command table.
+        /// </summary>
+        public static unsafe UInt32 FindDMCmdId(String sCmdID)
+        {
+            AcMapDMTask* dmTask = Module1.GetDMTask();
+            return dmTask->FindCommandId(sCmdID);
+        }
     }
 }

@@ -15,5 +15,13 @@ namespace AcMapRibbonWrapper
         {
             Execute(sCmdId, null);
         }
+
+        /// <summary>
+        /// Runs the map-editing command through the host.
+        /// </summary>
+        public void Execute(String sCmdId, String sLayerName)
+        {
+            Module1.ExecuteMECommand(sCmdId, sLayerName);
+        }
     }
 }

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.DatabaseServices.Filters;
 using Autodesk.AutoCAD.Runtime;
-using Autodesk.AutoCAD.Windows.Data;
 
 using Autodesk.AutoCAD.Ribbon;
 
@@ -208,6 +205,17 @@ namespace AcMapRibbonWrapper
             {
                 Destroy();
             }
+        }
+
+        /// <summary>
+        /// Releases the native reactors held by this object.
+        /// </summary>
+        private unsafe void Destroy()
+        {
+            Module1.delete(m_reactor);
+            m_reactor = null;
+            Module1.delete(m_statesReactor);
+            m_statesReactor = null;
         }
 
         public void Dispose()

@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Autodesk.AutoCAD.DatabaseServices;
 
 namespace AcMapRibbonWrapper
 {
+    /// <summary>
+    /// Handles the CurrentWorkflowChanged event.
+    /// </summary>
+    public delegate void OnCurrentWorkflowChanged(object sender, WorkflowChangedEventArgs e);
+
     public partial class WorkflowCmdStorage
 	{
 		protected WorkflowCmdStorage()
@@ -137,6 +142,26 @@ namespace AcMapRibbonWrapper
 				return 10;
 			}
 		}
+
+		//
+		// Summary:
+		//     Gets or sets the most recently used workflow names, the most recent first.
+		//
+		// Value:
+		//     At most MaxOfMRU names; the setter keeps the order given.
+		public static List<string> MRUList
+		{
+			get
+			{
+				return mMRUList.GetRange(0, Math.Min(mMRUList.Count, MaxOfMRU));
+			}
+			set
+			{
+				mMRUList = new List<string>(value);
+			}
+		}
+
+		private static List<string> mMRUList = new List<string>();
 
 		private static string mCurrentWorkflow = string.Empty;
 
