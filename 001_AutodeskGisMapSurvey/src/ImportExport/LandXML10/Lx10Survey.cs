@@ -182,7 +182,7 @@ namespace Autodesk.Gis.Map.Survey.ImportExport.LandXML10 {
                 StringBuilder sb = new StringBuilder();
                 foreach (double d in Points)
                 {
-                    sb.Append(d);
+                    sb.Append(d.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
                     sb.Append(' ');
                 }
 
