@@ -107,15 +107,9 @@ public class PluginTests
         Assert.Contains("ID_CMD_DM_EDIT_STYLE ran.", Host("DMCommand\nID_CMD_DM_EDIT_STYLE\n"));
         Assert.DoesNotContain("ran", Host("DMCommand\n\n", "Wells:Point"));
 
-        // A layer current in the display manager is used with no picker.
-        Host("EditStyleCommand\n", "Wells:Point");
-        AcMapMap.GetCurrentMap().GetLayers().Add(new AcMapLayer("Parcels", "Polygon"));
-        DisplayManager.CurrentLayer = (AcMapLayer)AcMapMap.GetCurrentMap().GetLayers().GetItem(1);
-        var output = new StringWriter();
-        HostProgram.Out = output;
-        HostProgram.In = new StringReader("ID_CMD_DM_VIEW_TABLE\n");
-        AcMapCommand.ExecuteDMCommand();
-        Assert.Contains("ID_CMD_DM_VIEW_TABLE ran on layer Parcels.", output.ToString());
+        // Creating a polygon makes Parcels current, so the view table runs there with no picker.
+        string output = Host("CreateNewFeatureCommand\nID_CMD_DM_CREATE_POLYGON\nDMCommand\nID_CMD_DM_VIEW_TABLE\n", "Wells:Point", "Parcels:Polygon");
+        Assert.Contains("ID_CMD_DM_VIEW_TABLE ran on layer Parcels.", output);
     }
 
     [Fact]

@@ -22,7 +22,7 @@ public class SurveyTests
         public Converter(MgCoordinateSystemTransform transform, bool isImport) : base(transform, isImport) { }
     }
 
-    static MgCoordinateSystem System(string code) =>
+    static MgCoordinateSystem CoordSys(string code) =>
         new MgCoordinateSystem { Code = code, Description = code + " system", Datum = "WGS84", Ellipsoid = "WGS84", Projection = "TM" };
 
     [Fact]
@@ -91,7 +91,7 @@ public class SurveyTests
         const string utm = "PROJCS[\"UTM 32N\",GEOGCS[\"WGS 84\",AUTHORITY[\"EPSG\",\"4326\"]],AUTHORITY[\"EPSG\",\"32632\"]]";
         MgCoordinateSystemFactory.Catalog["UTM32"] = utm;
         MgCoordinateSystemFactory.Catalog["SITE"] = "LOCAL_CS[\"Site\"]";
-        var converter = new Converter(new MgCoordinateSystemTransform(System("UTM32"), System("SITE")), true);
+        var converter = new Converter(new MgCoordinateSystemTransform(CoordSys("UTM32"), CoordSys("SITE")), true);
 
         SvCoordinateSystem source = converter.SourceCoordSys;
         Assert.Equal(new[] { "UTM32", "UTM32 system", "WGS84", "WGS84", "TM", "UTM32", utm, "32632" },
@@ -104,12 +104,12 @@ public class SurveyTests
         Assert.Equal("SITE system", target.Description);
 
         // An unknown code: neither WKT nor EPSG, the rest filled.
-        var export = new Converter(new MgCoordinateSystemTransform(System("UNKNOWN"), null), false);
+        var export = new Converter(new MgCoordinateSystemTransform(CoordSys("UNKNOWN"), null), false);
         Assert.Null(export.SourceCoordSys.WktCode);
         Assert.Null(export.SourceCoordSys.EpsgCode);
         Assert.Equal("UNKNOWN", export.SourceCoordSys.Name);
         Assert.Null(export.DestinationCoordSys);
-        Assert.Null(new Converter(new MgCoordinateSystemTransform(null, System("SITE")), true).SourceCoordSys);
+        Assert.Null(new Converter(new MgCoordinateSystemTransform(null, CoordSys("SITE")), true).SourceCoordSys);
     }
 
     [Fact]

@@ -105,8 +105,19 @@ public unsafe struct AcMapTaskPaneManager
     public static void UnAdvise(AcMapTaskPaneManager* pane, IAcMapTaskEvents* events) { }
     public static void Release(AcMapTaskPaneManager* pane) { }
     public static bool IsVisible(AcMapTaskPaneManager* pane) => visible;
-    public static bool Show(AcMapTaskPaneManager* pane) => visible = true;
-    public static bool Hide(AcMapTaskPaneManager* pane) => !(visible = false);
+
+    public static bool Show(AcMapTaskPaneManager* pane)
+    {
+        visible = true;
+        return true;
+    }
+
+    public static bool Hide(AcMapTaskPaneManager* pane)
+    {
+        visible = false;
+        return true;
+    }
+
 
     public static bool DMSelectedLayerCanGenerateContour(AcMapDMTask* dmTask) => Selection("Raster");
     public static bool DisplayManagerSelectionIsWMSLayer(AcMapDMTask* dmTask) => Selection("WMS");
