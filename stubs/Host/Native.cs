@@ -67,7 +67,7 @@ namespace AcMapHost
                 HostProgram.Out.WriteLine("No layer named \"{0}\".", layerName);
                 return;
             }
-            CurrentLayer = layer ?? CurrentLayer;
+            CurrentLayer = layer;
             HostProgram.Out.WriteLine(layer == null ? "{0} ran." : "{0} ran on layer {1}.", name, layer?.Name);
         }
     }
