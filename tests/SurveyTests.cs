@@ -181,6 +181,8 @@ public class SurveyTests
         }
         Assert.Empty(new Lx.Point { Text = null }.Points);
         Assert.Equal(new[] { 1.0, 2, 3 }, new Lx.Point3dOpt { Text = new[] { "1 2 3" } }.Points);
+        var small = new Lx.Point { Points = new[] { 0.00001, 652100.25 } };
+        Assert.Equal(small.Points, new Lx.Point { Text = small.Text }.Points);
         Assert.Throws<Exception>(() => new Lx.Point3dOpt { Text = new[] { "1 2 3 4" } });
     }
 

@@ -160,7 +160,7 @@ namespace Autodesk.Gis.Map.Survey {
                 this.columnRoleType.MaxLength = 50;
                 this.columnOriginalObjectId.MaxLength = 256;
                 this.columnName.MaxLength = 50;
-                this.columnX.Caption = "Y";
+                this.columnX.Caption = "X";
                 this.columnDescription.MaxLength = 256;
                 this.columnDTMAttribute.MaxLength = 50;
                 this.columnCode.MaxLength = 50;

@@ -208,7 +208,7 @@ namespace Autodesk.Gis.Map.Survey.ImportExport.LandXML10 {
                     foreach (string s in split)
                     {
                         d = 0;
-                        double.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo, out d);
+                        d = double.Parse(s, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.NumberFormatInfo.InvariantInfo);
                         Points[i++] = d;
                     }
 
