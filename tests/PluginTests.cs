@@ -237,6 +237,15 @@ public class PluginTests
         RibbonServices.RibbonPaletteSet.RibbonControl.Tabs.Add(tab);
         Assert.True(panel.IsVisible);
 
+        // The palette set comes with the tab, and the panel is added to it later.
+        var loadedTab = new RibbonTab { Id = "ACAD.RBN_DM_VEC" };
+        var loadedPanel = new RibbonPanel { Id = "RBN_4216", IsVisible = false };
+        RibbonServices.RibbonPaletteSet = null;
+        RibbonContextManager.Instance.Initialize();
+        RibbonServices.CreateRibbonPaletteSet(loadedTab);
+        loadedTab.Panels.Add(loadedPanel);
+        Assert.True(loadedPanel.IsVisible);
+
         // The tab is there but not the panel yet.
         DisplayManager.StylizationMode = Amap.StylizationMode.StylizationMode_Off;
         var laterPanel = new RibbonPanel { Id = "RBN_4216" };

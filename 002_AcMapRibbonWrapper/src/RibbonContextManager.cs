@@ -78,8 +78,11 @@ namespace AcMapRibbonWrapper
                 if (pPaletteSet != null && pPaletteSet.RibbonControl != null)
                 {
                     // The handlers are never detached, so visibility is re-applied on every later
-                    // tab change.
+                    // tab change, and on every panel change of the data tab when it is there.
                     pPaletteSet.RibbonControl.Tabs.CollectionChanged += Instance.TabCollectionChanged;
+                    RibbonTab pTab = pPaletteSet.RibbonControl.FindTab("ACAD.RBN_DM_VEC");
+                    if (pTab != null)
+                        pTab.Panels.CollectionChanged += Instance.TabCollectionChanged;
                 }
             }
         }

@@ -47,8 +47,10 @@ namespace AcMapRibbonWrapper
 
                 AcMapTaskPaneManager.Release(m_workspace);
                 Module1.delete(m_workspace);
+                m_workspace = null;
             }
             Module1.delete(m_listener);
+            m_listener = null;
         }
         unsafe public bool IsVisible()
         {

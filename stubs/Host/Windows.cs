@@ -66,11 +66,13 @@ namespace Autodesk.AutoCAD.Ribbon
         public static event EventHandler RibbonPaletteSetCreated;
 
         /// <summary>
-        /// The host's part: creates an empty ribbon palette set and announces it.
+        /// The host's part: creates a ribbon palette set with the tabs it has loaded and announces it.
         /// </summary>
-        public static void CreateRibbonPaletteSet()
+        public static void CreateRibbonPaletteSet(params RibbonTab[] tabs)
         {
             RibbonPaletteSet = new RibbonPaletteSet();
+            foreach (RibbonTab tab in tabs)
+                RibbonPaletteSet.RibbonControl.Tabs.Add(tab);
             RibbonPaletteSetCreated?.Invoke(null, EventArgs.Empty);
         }
     }
