@@ -207,7 +207,6 @@ namespace Autodesk.Gis.Map.Survey.ImportExport.LandXML10 {
 
                     foreach (string s in split)
                     {
-                        d = 0;
                         d = double.Parse(s, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.NumberFormatInfo.InvariantInfo);
                         Points[i++] = d;
                     }
