@@ -14,15 +14,14 @@ namespace AcMapRibbonWrapper
         public event PlotTransparencyOptionChangedHandler OnPlotTransparencyOptionChanged;
 
         [SpecialName]
-        protected void raise_OnPlotTransparencyOptionChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnPlotTransparencyOptionChanged([MarshalAs(UnmanagedType.U1)] bool bPlotTransparency)
         {
-            PlotTransparencyOptionChangedHandler handler = null;
             // Copying to a local first means a subscriber removed on another thread cannot turn
             // the field null between the check and the call.
-            handler = this.OnPlotTransparencyOptionChanged;
+            PlotTransparencyOptionChangedHandler handler = this.OnPlotTransparencyOptionChanged;
             if (handler != null)
             {
-                handler(value0);
+                handler(bPlotTransparency);
             }
         }
 

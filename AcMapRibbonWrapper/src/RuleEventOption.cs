@@ -25,61 +25,61 @@ namespace AcMapRibbonWrapper
         /// Each handler receives the option's new state; U1 marshals the bool as a single byte on
         /// the native side.
         /// </summary>
-        public unsafe delegate void IgnoreRuleOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bIgnoreRule);
+        public delegate void IgnoreRuleOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bIgnoreRule);
 
-        public unsafe delegate void AutoCheckOutOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoCheckOut);
+        public delegate void AutoCheckOutOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoCheckOut);
 
-        public unsafe delegate void AutoUpdateEditsOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoUpdate);
+        public delegate void AutoUpdateEditsOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoUpdate);
 
-        public unsafe delegate void AutoUpdateEditsOptionEnableChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoUpdateEnable);
+        public delegate void AutoUpdateEditsOptionEnableChangedHandler([MarshalAs(UnmanagedType.U1)] bool bAutoUpdateEnable);
 
-        public unsafe delegate void ArcTessellationOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bArcTessellation);
+        public delegate void ArcTessellationOptionChangedHandler([MarshalAs(UnmanagedType.U1)] bool bArcTessellation);
 
         public event IgnoreRuleOptionChangedHandler OnIgnoreRuleOptionChanged;
-        protected unsafe void raise_OnIgnoreRuleOptionChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnIgnoreRuleOptionChanged([MarshalAs(UnmanagedType.U1)] bool bIgnoreRule)
         {
             // Copying the delegate first means a handler removed on another thread between the
             // check and the call cannot cause a null call.
-            var value = this.OnIgnoreRuleOptionChanged;
-            if (value != null)
+            var handler = this.OnIgnoreRuleOptionChanged;
+            if (handler != null)
             {
-                value(value0);
+                handler(bIgnoreRule);
             }
         } // event OnIgnoreRuleOptionChanged
         public event AutoCheckOutOptionChangedHandler OnAutoCheckOutOptionChanged;
-        protected unsafe void raise_OnAutoCheckOutOptionChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnAutoCheckOutOptionChanged([MarshalAs(UnmanagedType.U1)] bool bAutoCheckOut)
         {
-            var value = this.OnAutoCheckOutOptionChanged;
-            if (value != null)
+            var handler = this.OnAutoCheckOutOptionChanged;
+            if (handler != null)
             {
-                value(value0);
+                handler(bAutoCheckOut);
             }
         } // event OnAutoCheckOutOptionChanged
         public event AutoUpdateEditsOptionChangedHandler OnAutoUpdateEditsOptionChanged;
-        protected unsafe void raise_OnAutoUpdateEditsOptionChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnAutoUpdateEditsOptionChanged([MarshalAs(UnmanagedType.U1)] bool bAutoUpdate)
         {
-            var value = this.OnAutoUpdateEditsOptionChanged;
-            if (value != null)
+            var handler = this.OnAutoUpdateEditsOptionChanged;
+            if (handler != null)
             {
-                value(value0);
+                handler(bAutoUpdate);
             }
         } // event OnAutoUpdateEditsOptionChanged
         public event AutoUpdateEditsOptionEnableChangedHandler OnAutoUpdateEditsOptionEnableChanged;
-        protected unsafe void raise_OnAutoUpdateEditsOptionEnableChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnAutoUpdateEditsOptionEnableChanged([MarshalAs(UnmanagedType.U1)] bool bAutoUpdateEnable)
         {
-            var value = this.OnAutoUpdateEditsOptionEnableChanged;
-            if (value != null)
+            var handler = this.OnAutoUpdateEditsOptionEnableChanged;
+            if (handler != null)
             {
-                value(value0);
+                handler(bAutoUpdateEnable);
             }
         } // event OnAutoUpdateEditsOptionEnableChanged
         public event ArcTessellationOptionChangedHandler OnArcTessellationOptionChanged;
-        protected unsafe void raise_OnArcTessellationOptionChanged([MarshalAs(UnmanagedType.U1)] bool value0)
+        protected void raise_OnArcTessellationOptionChanged([MarshalAs(UnmanagedType.U1)] bool bArcTessellation)
         {
-            var value = this.OnArcTessellationOptionChanged;
-            if (value != null)
+            var handler = this.OnArcTessellationOptionChanged;
+            if (handler != null)
             {
-                value(value0);
+                handler(bArcTessellation);
             }
         } // event OnArcTessellationOptionChanged
 

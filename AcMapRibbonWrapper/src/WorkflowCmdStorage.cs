@@ -20,12 +20,12 @@ namespace AcMapRibbonWrapper
 		//     When the current workflow changes, this event is fired.
 		//
 		public static event OnCurrentWorkflowChanged CurrentWorkflowChanged;
-		protected unsafe static void raise_CurrentWorkflowChanged(object value0, WorkflowChangedEventArgs value1)
+		protected static void raise_CurrentWorkflowChanged(object sender, WorkflowChangedEventArgs e)
 		{
-			var value = WorkflowCmdStorage.CurrentWorkflowChanged;
-			if (value != null)
+			var handler = WorkflowCmdStorage.CurrentWorkflowChanged;
+			if (handler != null)
 			{
-				value(value0, value1);
+				handler(sender, e);
 			}
 		} // event CurrentWorkflowChanged
 
@@ -41,8 +41,7 @@ namespace AcMapRibbonWrapper
 		//     Event type of the workflow changed.
 		public static void UpdateCurrent(string value, WorkflowChangedType changedType)
 		{
-			// Local variables
-			string currentWorkflow = null;
+			string previousWorkflow = null;
 			// An empty or null value always passes, so clearing the workflow raises the event even
 			// when it is already empty; a repeated non-empty name changes nothing.
 			if (String.IsNullOrEmpty(value)
@@ -65,18 +64,18 @@ namespace AcMapRibbonWrapper
 				}
 
 				// Update the current workflow.
-				currentWorkflow = mCurrentWorkflow;
+				previousWorkflow = mCurrentWorkflow;
 				mCurrentWorkflow = value;
 
 				// Raise the event if the event is enabled.
 				if (!mSuppressedCurrentWorkflowChanged)
 				{
-					var args = new WorkflowChangedEventArgs(currentWorkflow, mCurrentWorkflow, changedType);
-					var value2 = WorkflowCmdStorage.CurrentWorkflowChanged;
-					if (value2 != null)
+					var args = new WorkflowChangedEventArgs(previousWorkflow, mCurrentWorkflow, changedType);
+					var handler = WorkflowCmdStorage.CurrentWorkflowChanged;
+					if (handler != null)
 					{
 						// The sender is null because the event is static.
-						value2(null, args);
+						handler(null, args);
 					}
 				}
 			}
@@ -117,8 +116,7 @@ namespace AcMapRibbonWrapper
 		{
 			get
 			{
-				string result = mCurrentWorkflow;
-				return result;
+				return mCurrentWorkflow;
 			}
 			// Assigns directly, without MRU update or event; use UpdateCurrent for those.
 			set
