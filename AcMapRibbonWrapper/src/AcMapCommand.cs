@@ -106,8 +106,7 @@ namespace AcMapRibbonWrapper
                 if (res.Status == PromptStatus.OK &&
                     !String.IsNullOrEmpty(res.StringResult))
                 {
-                    String sTemp = res.StringResult.Trim();
-                    if (AcMapDMCommand.FindDMCmdId(sTemp) == _viewTableCmdId)
+                    if (AcMapDMCommand.FindDMCmdId(res.StringResult.Trim()) == _viewTableCmdId)
                     {
                         MgLayerCollection layers = Autodesk.Gis.Map.Platform.AcMapMap.GetCurrentMap().GetLayers();
                         
@@ -123,9 +122,8 @@ namespace AcMapRibbonWrapper
                             }
                         }
                         // Zero layers shows a warning, one layer is used directly, and two or more
-                        // open a picker. Case 2 is covered by default.
-                        Int32 existLayerCount = layers.Count;
-                        switch (existLayerCount)
+                        // open a picker.
+                        switch (layers.Count)
                         {
                             case 0:
                                 {
@@ -139,7 +137,6 @@ namespace AcMapRibbonWrapper
                                     new AcMapDMCommand().Execute(res.StringResult.Trim(), layer.GetName());
                                     break;
                                 }
-                            case 2:
                             default:
                                 {
                                     new AcMapSelectLayerDialog(res.StringResult.Trim()).ShowDialog();
@@ -244,7 +241,6 @@ namespace AcMapRibbonWrapper
                     Module1.PushErrorWithParams(ex.ToString(), null);
                 }
             }
-            return;
         }
 
         /// <summary>
@@ -255,9 +251,6 @@ namespace AcMapRibbonWrapper
         {
             try
             {
-                String layerName;
-
-
                 MgLayerCollection layers = Autodesk.Gis.Map.Platform.AcMapMap.GetCurrentMap().GetLayers();
                 if (layers.Count > 1)
                 {
@@ -268,7 +261,7 @@ namespace AcMapRibbonWrapper
                     if (layers.Count == 1)
                     {
                         // Reads the collection again instead of reusing layers.
-                        layerName = Autodesk.Gis.Map.Platform.AcMapMap.GetCurrentMap().GetLayers().GetItem(0).Name;
+                        String layerName = Autodesk.Gis.Map.Platform.AcMapMap.GetCurrentMap().GetLayers().GetItem(0).Name;
                         new AcMapDMCommand().Execute("ID_CMD_DM_EDIT_STYLE", layerName);
                     }
                     else

@@ -27,10 +27,10 @@ namespace AcMapRibbonWrapper
         /// <summary>
         /// The list is kept by reference, not copied, and its order sets the order shown.
         /// </summary>
-        public AcMapSelectLayerDialog(String sCmdIndex, List<String> matchLayerNames)
+        public AcMapSelectLayerDialog(String sCmdId, List<String> matchLayerNames)
         {
             InitializeComponent();
-            sCmdId = sCmdIndex;
+            this.sCmdId = sCmdId;
             m_matchingLayerNames = matchLayerNames;
             foreach (String sLayerName in matchLayerNames)
             {
@@ -41,10 +41,10 @@ namespace AcMapRibbonWrapper
         /// <summary>
         /// Lists every layer of the current map, in collection order.
         /// </summary>
-        public AcMapSelectLayerDialog(String sCmdIndex)
+        public AcMapSelectLayerDialog(String sCmdId)
         {
             InitializeComponent();
-            sCmdId = sCmdIndex;
+            this.sCmdId = sCmdId;
             MgLayerCollection layerCollection = Autodesk.Gis.Map.Platform.AcMapMap.GetCurrentMap().GetLayers();
             m_matchingLayerNames = new List<string>();
             for (Int32 i = 0; i < layerCollection.Count; i++)
