@@ -202,13 +202,11 @@ namespace Autodesk.Gis.Map.Survey.ImportExport.LandXML10 {
                     string[] split = temp.Split(new char[] { ' ', '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
 
                     Points = new double[split.Length];
-                    double d = 0;
                     int i = 0;
 
                     foreach (string s in split)
                     {
-                        d = double.Parse(s, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.NumberFormatInfo.InvariantInfo);
-                        Points[i++] = d;
+                        Points[i++] = double.Parse(s, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.NumberFormatInfo.InvariantInfo);
                     }
 
                     return;
