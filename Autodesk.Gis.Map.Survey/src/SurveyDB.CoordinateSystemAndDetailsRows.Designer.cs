@@ -261,14 +261,14 @@ namespace Autodesk.Gis.Map.Survey {
             public double EllipsiodalHeight {
                 get {
                     try {
-                        return ((double)(this[this.tableGPSAntennaDetails.EllipsiodnalHeightColumn]));
+                        return ((double)(this[this.tableGPSAntennaDetails.EllipsiodalHeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'EllipsiodalHeight\' in table \'GPSAntennaDetails\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGPSAntennaDetails.EllipsiodnalHeightColumn] = value;
+                    this[this.tableGPSAntennaDetails.EllipsiodalHeightColumn] = value;
                 }
             }
             
@@ -394,12 +394,12 @@ namespace Autodesk.Gis.Map.Survey {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsEllipsiodalHeightNull() {
-                return this.IsNull(this.tableGPSAntennaDetails.EllipsiodnalHeightColumn);
+                return this.IsNull(this.tableGPSAntennaDetails.EllipsiodalHeightColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEllipsiodalHeightNull() {
-                this[this.tableGPSAntennaDetails.EllipsiodnalHeightColumn] = global::System.Convert.DBNull;
+                this[this.tableGPSAntennaDetails.EllipsiodalHeightColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -389,13 +389,13 @@ namespace Autodesk.Gis.Map.Survey {
 
             private global::System.Data.DataColumn columnFullyLoaded;
 
-            private SurveyPointRowChangeEventHandler aa;
+            private SurveyPointRowChangeEventHandler surveyPointRowChangingHandler;
 
-            private SurveyPointRowChangeEventHandler ab;
+            private SurveyPointRowChangeEventHandler surveyPointRowChangedHandler;
 
-            private SurveyPointRowChangeEventHandler ac;
+            private SurveyPointRowChangeEventHandler surveyPointRowDeletingHandler;
 
-            private SurveyPointRowChangeEventHandler ad;
+            private SurveyPointRowChangeEventHandler surveyPointRowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SurveyPointDataTable() {
@@ -619,44 +619,44 @@ namespace Autodesk.Gis.Map.Survey {
             public event SurveyPointRowChangeEventHandler SurveyPointRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aa += value;
+                    this.surveyPointRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aa -= value;
+                    this.surveyPointRowChangingHandler -= value;
                 }
             }
 
             public event SurveyPointRowChangeEventHandler SurveyPointRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ab += value;
+                    this.surveyPointRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ab -= value;
+                    this.surveyPointRowChangedHandler -= value;
                 }
             }
 
             public event SurveyPointRowChangeEventHandler SurveyPointRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ac += value;
+                    this.surveyPointRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ac -= value;
+                    this.surveyPointRowDeletingHandler -= value;
                 }
             }
 
             public event SurveyPointRowChangeEventHandler SurveyPointRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.surveyPointRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.surveyPointRowDeletedHandler -= value;
                 }
             }
         }
@@ -985,7 +985,7 @@ namespace Autodesk.Gis.Map.Survey {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EllipsiodnalHeightColumn {
+            public global::System.Data.DataColumn EllipsiodalHeightColumn {
                 get {
                     return this.columnEllipsiodalHeight;
                 }

@@ -190,32 +190,32 @@ namespace Autodesk.Gis.Map.Survey {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
+                if ((this.surveyPointRowChangedHandler != null)) {
+                    this.surveyPointRowChangedHandler(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aa != null)) {
-                    this.aa(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
+                if ((this.surveyPointRowChangingHandler != null)) {
+                    this.surveyPointRowChangingHandler(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
+                if ((this.surveyPointRowDeletedHandler != null)) {
+                    this.surveyPointRowDeletedHandler(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
+                if ((this.surveyPointRowDeletingHandler != null)) {
+                    this.surveyPointRowDeletingHandler(this, new SurveyPointRowChangeEvent(((SurveyPointRow)(e.Row)), e.Action));
                 }
             }
             
