@@ -100,8 +100,8 @@ namespace AcMapRibbonWrapper
         {
             try{
                 String enterCommand = ResourceMgr.Instance.GetString("EnterCommand");
-                String strTemp = String.Format("\n{0}", enterCommand);
-                PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strTemp);
+                String strPrompt = String.Format("\n{0}", enterCommand);
+                PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strPrompt);
 
                 if (res.Status == PromptStatus.OK &&
                     !String.IsNullOrEmpty(res.StringResult))
@@ -164,8 +164,8 @@ namespace AcMapRibbonWrapper
         {
             try{
                 // Unlike the other prompts, this text is not localized.
-                string strTemp = "\nEnter command: ";
-                PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strTemp);
+                string strPrompt = "\nEnter command: ";
+                PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strPrompt);
                 if (res.Status == PromptStatus.OK &&
                     !String.IsNullOrEmpty(res.StringResult))
                 {
@@ -185,8 +185,8 @@ namespace AcMapRibbonWrapper
         static unsafe public void CreateNewFeatureCommand()
         {
             String enterCommand = ResourceMgr.Instance.GetString("EnterCommand");
-            String strTemp = String.Format("\n{0}", enterCommand);
-            PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strTemp);
+            String strPrompt = String.Format("\n{0}", enterCommand);
+            PromptResult res = Application.DocumentManager.MdiActiveDocument.Editor.GetString(strPrompt);
 
             if (res.Status == PromptStatus.OK &&
                 !String.IsNullOrEmpty(res.StringResult))

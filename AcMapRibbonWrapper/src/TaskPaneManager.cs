@@ -25,12 +25,12 @@ namespace AcMapRibbonWrapper
         /// Native cleanup runs only on explicit Dispose; there is no finalizer, so an undisposed
         /// instance never frees its pointers.
         /// </summary>
-        unsafe protected virtual void Dispose(bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             if (disposing)
                 DisposeUnmanaged();
         }
-        unsafe public void Dispose()
+        public void Dispose()
         {
             Dispose(true);
             System.GC.SuppressFinalize(this);
